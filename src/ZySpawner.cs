@@ -23,7 +23,7 @@ public class ZySpawner : MonoBehaviour
 	for (int i=0;i<SpawnNPC;i++)
 		{
 		Vector3 position = DetectGround(transform.position + new Vector3(Random.Range( -(int)(transform.localScale.x/2.0f), (int)(transform.localScale.x/2.0f) ) , 0, Random.Range( (int)(-transform.localScale.z/2), (int)(transform.localScale.z/2) )));
-		GameObject newObj = (GameObject)Instantiate(ObjectMan[Random.Range(0,ObjectMan.Count)],position,Quaternion.identity);
+		Instantiate(ObjectMan[Random.Range(0,ObjectMan.Count)],position,Quaternion.identity);
 		}
 	}
 
